@@ -1,0 +1,7 @@
+namespace FenraRo.Dms.Core.Models;
+
+public class DmsAppManifestResisterDto
+{
+    public string DmsAppKey { get; set; }
+    public DmsAppManifest AppManifest { get; set; }
+}

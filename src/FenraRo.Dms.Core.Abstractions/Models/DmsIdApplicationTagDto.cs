@@ -1,0 +1,7 @@
+namespace FenraRo.Dms.Core.Models;
+
+public class DmsIdApplicationTagDto
+{
+    public Guid DmsId { get; set; }
+    public string ApplicationTag { get; set; }
+}

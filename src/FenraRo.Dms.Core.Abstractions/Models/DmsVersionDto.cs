@@ -1,0 +1,5 @@
+namespace FenraRo.Dms.Core.Models;
+public class DmsVersionDto
+{
+    public string Version { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace FenraRo.Dms.Core.Models;
+
+public class SaveResult
+{
+    public Guid DmsId { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace FenraRo.Dms.Core.Enums;
+public enum StampTextAlignment
+{
+    Left,
+    Center,
+    Right
+}

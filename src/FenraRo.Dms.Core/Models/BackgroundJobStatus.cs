@@ -1,0 +1,8 @@
+namespace FenraRo.Dms.Core.Models;
+
+public enum BackgroundJobStatus
+{
+	New = 0,
+	Success = 1,
+	Failed = 2
+}
