@@ -14,6 +14,7 @@ public class ModelRulesTests
 
         Assert.Contains<IDocumentMeta>(new DmsDocumentMetadata { Key = "CUSTOMER" }, meta);
         Assert.DoesNotContain<IDocumentMeta>(new DmsDocumentMetadata { Key = "Invoice" }, meta);
+        Assert.Single(new HashSet<IDocumentMeta>(meta) { new DmsDocumentMetadata { Key = "customer", Value = "Other" } });
 
         var other = new List<IDocumentMeta>
         {

@@ -10,6 +10,6 @@ public class DmsDocumentMetadata : IDocumentMeta, IEquatable<IDocumentMeta>
     }
     public override int GetHashCode()
     {
-        return new { Key, Value }.GetHashCode();
+        return StringComparer.InvariantCultureIgnoreCase.GetHashCode(Key ?? string.Empty);
     }
 }
