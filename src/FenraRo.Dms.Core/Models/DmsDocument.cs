@@ -1,5 +1,4 @@
 using FenraRo.Dms.Core.Interfaces;
-using System.Security.Principal;
 
 namespace FenraRo.Dms.Core.Models;
 public class DmsDocument : IDocument
